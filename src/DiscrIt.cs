@@ -110,6 +110,8 @@ namespace DiscrIt
         /// </summary>
         private void discrit_Resize(object sender, EventArgs e)
         {
+            //autoscaling in InitializeComponent resizes before the start sizes are saved
+            if (_windowHeightStart == 0) return;
             //calculate difference between startup window size and current size
             int heightDiff = this.Height - _windowHeightStart;
             int widthDiff = this.Width - _windowWidthStart;

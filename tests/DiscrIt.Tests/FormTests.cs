@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,26 @@ namespace DiscrIt.Tests
                 Assert.Empty(boxes);
                 Assert.Equal(16, form.Icon.Width);
                 Assert.True(form.Controls["picBoxTotal"].Visible);
+            }
+        }
+
+        [Fact]
+        public void ResizeKeepsLayoutAndGrowsViewAndListByTheDifference()
+        {
+            using (var form = new DiscrIt())
+            {
+                form.Show();
+                Control pic = form.Controls["picBoxTotal"], zoom = form.Controls["picBoxZoom"], lst = form.Controls["lstBoxData"];
+                Assert.True(pic.Right <= zoom.Left && pic.Right <= lst.Left);
+                Assert.True(lst.Right <= form.ClientSize.Width && zoom.Right <= form.ClientSize.Width);
+                Size picSize = pic.Size, lstSize = lst.Size;
+                int lstLeft = lst.Left;
+
+                form.Size = new Size(form.Width + 40, form.Height + 30);
+
+                Assert.Equal(new Size(picSize.Width + 40, picSize.Height + 30), pic.Size);
+                Assert.Equal(lstSize.Height + 30, lst.Height);
+                Assert.Equal(lstLeft + 40, lst.Left);
             }
         }
     }
