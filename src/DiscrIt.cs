@@ -723,7 +723,7 @@ namespace DiscrIt
         private void lblButOrigin_Click(object sender, EventArgs e)
         {
             if(radButOrigin.Enabled){
-                radButOrigin.Select();
+                radButOrigin.PerformClick();
             }
             
         }
@@ -732,7 +732,7 @@ namespace DiscrIt
         {
            if (radButXAxis.Enabled)
             {
-                radButXAxis.Select();
+                radButXAxis.PerformClick();
             }
         }
 
@@ -740,7 +740,7 @@ namespace DiscrIt
         {
             if (radButYAxis.Enabled)
             {
-                radButYAxis.Select();
+                radButYAxis.PerformClick();
             }
         }
 
@@ -748,7 +748,7 @@ namespace DiscrIt
         {
             if (radButPoint.Enabled)
             {
-                radButPoint.Select();
+                radButPoint.PerformClick();
             }
         }
 
@@ -756,7 +756,7 @@ namespace DiscrIt
         {
             if (radButBezier.Enabled)
             {
-                radButBezier.Select();
+                radButBezier.PerformClick();
             }
         }
 

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -10,6 +12,17 @@ namespace DiscrIt.Tests
 {
     public class FormTests
     {
+        // Raises a control's event as Windows Forms does, through its protected On... method.
+        static void Raise(Control control, string onEvent, EventArgs args)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
+        }
+
+        static void ClickAt(Control control, int x, int y)
+        {
+            Raise(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
         [Fact]
         public void StartOpensWindowWithIconAndStartPicture()
         {
@@ -50,6 +63,50 @@ namespace DiscrIt.Tests
                 Assert.Equal(new Size(picSize.Width + 40, picSize.Height + 30), pic.Size);
                 Assert.Equal(lstSize.Height + 30, lst.Height);
                 Assert.Equal(lstLeft + 40, lst.Left);
+            }
+        }
+
+        [Fact]
+        public void CalibrationStepsUnlockInOrderAndLabelsSelectOnlyEnabledSteps()
+        {
+            using (var form = new DiscrIt())
+            {
+                form.Show();
+                Control pic = form.Controls["picBoxTotal"];
+                var origin = (RadioButton)form.Controls["radButOrigin"];
+                var xAxis = (RadioButton)form.Controls["radButXAxis"];
+                var yAxis = (RadioButton)form.Controls["radButYAxis"];
+                var point = (RadioButton)form.Controls["radButPoint"];
+                var bezier = (RadioButton)form.Controls["radButBezier"];
+
+                Raise(form.Controls["lblButXAxis"], "OnClick", EventArgs.Empty);
+                Assert.True(origin.Checked);
+                Assert.False(xAxis.Checked);
+
+                ClickAt(pic, 100, 200);
+                Assert.True(xAxis.Enabled && form.Controls["txtBoxOriginX"].Enabled);
+                Assert.False(yAxis.Enabled || point.Enabled || bezier.Enabled);
+                Raise(form.Controls["lblButXAxis"], "OnClick", EventArgs.Empty);
+                Assert.True(xAxis.Checked);
+
+                ClickAt(pic, 400, 200);
+                Assert.True(yAxis.Enabled && form.Controls["txtBoxXAxis"].Enabled);
+                Assert.False(point.Enabled || bezier.Enabled);
+                Raise(form.Controls["lblButYAxis"], "OnClick", EventArgs.Empty);
+                Assert.True(yAxis.Checked);
+
+                ClickAt(pic, 100, 50);
+                Assert.True(point.Enabled && bezier.Enabled && form.Controls["cmdAddBezierPts"].Enabled);
+                Raise(form.Controls["lblButBezier"], "OnClick", EventArgs.Empty);
+                Assert.True(bezier.Checked);
+                Raise(form.Controls["lblButPoint"], "OnClick", EventArgs.Empty);
+                Assert.True(point.Checked);
+
+                // The Origin label starts calibration over, as the Origin button does.
+                Raise(form.Controls["lblButOrigin"], "OnClick", EventArgs.Empty);
+                Assert.True(origin.Checked);
+                Assert.False(xAxis.Enabled || yAxis.Enabled || point.Enabled);
+                Assert.False(form.Controls["txtBoxXAxis"].Enabled || form.Controls["txtBoxYAxis"].Enabled);
             }
         }
     }
