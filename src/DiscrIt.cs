@@ -74,7 +74,10 @@ namespace DiscrIt
             _graph.pntMouse = new Point(picBoxTotal.Size.Width / 2, picBoxTotal.Size.Height / 2);
             // Draws the start view once before the first Paint event, using the picture box's
             // current size.
-            _graph.paintMain(picBoxTotal.CreateGraphics(), picBoxTotal.Size);
+            using (Graphics grpStart = picBoxTotal.CreateGraphics())
+            {
+                _graph.paintMain(grpStart, picBoxTotal.Size);
+            }
 
             colBoxCSys.BackColor = _graph.colCSys;
             colBoxCrosshair.BackColor = _graph.colCrossHair;
@@ -171,6 +174,8 @@ namespace DiscrIt
             radButXAxis.Enabled = false;
             radButYAxis.Enabled = false;
             radButPoint.Enabled = false;
+            radButBezier.Enabled = false;
+            cmdAddBezierPts.Enabled = false;
 
             txtBoxXAxis.Enabled = false;
             txtBoxYAxis.Enabled = false;
