@@ -433,7 +433,7 @@ namespace DiscrIt
         private void drawCSys(Graphics grp)
         {
             // Axis lines span the whole control through the origin, not just the image.
-            if ((byte)(_axisState) >= 1)
+            if (_axisState.HasFlag(PointType.ORIGIN))
             {
                 grp.DrawLine(_penCSys, 0, (int)(_pntNormOrigin.Y * _sizeMainPic.Height) + _pntMainPic.Y,
                                        _sizeMain.Width, (int)(_pntNormOrigin.Y * _sizeMainPic.Height) + _pntMainPic.Y);
@@ -472,7 +472,12 @@ namespace DiscrIt
                     _pntMainPic.Y = 0;
                 }
 
+                Bitmap bmpOld = _bmpModified;
                 _bmpModified = new Bitmap(_imgFile, _sizeMainPic);
+                if (bmpOld != null)
+                {
+                    bmpOld.Dispose();
+                }
             }
             grp.DrawImage(_bmpModified, _pntMainPic);
         }
@@ -493,23 +498,21 @@ namespace DiscrIt
             Point pntGrp;
             pntGrp = new Point();
 
-            if ((byte)_axisState >= 1)
+            if (_axisState.HasFlag(PointType.ORIGIN))
             {
                 pntGrp.X = (int)(_pntNormOrigin.X * _sizeMainPic.Width) + _pntMainPic.X;
                 pntGrp.Y = (int)(_pntNormOrigin.Y * _sizeMainPic.Height) + _pntMainPic.Y;
 
                 drawCross(grp, pntGrp, _pntLineLength, _penCSysPoints);
             }
-            // These checks test the value cumulatively, not bit by bit, so the X axis point is
-            // drawn only when the state value reaches 3 or more.
-            if ((byte)_axisState >= 3)
+            if (_axisState.HasFlag(PointType.XAXIS))
             {
                 pntGrp.X = (int)(_pntNormXAxis.X * _sizeMainPic.Width) + _pntMainPic.X;
                 pntGrp.Y = (int)(_pntNormXAxis.Y * _sizeMainPic.Height) + _pntMainPic.Y;
                 
                 drawCross(grp, pntGrp, _pntLineLength, _penCSysPoints);
             }
-            if ((byte)_axisState >= 7)
+            if (_axisState.HasFlag(PointType.YAXIS))
             {
                 pntGrp.X = (int)(_pntNormYAxis.X * _sizeMainPic.Width) + _pntMainPic.X;
                 pntGrp.Y = (int)(_pntNormYAxis.Y * _sizeMainPic.Height) + _pntMainPic.Y;
