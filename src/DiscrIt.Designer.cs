@@ -57,7 +57,7 @@ namespace DiscrIt
             this.lblButOrigin = new System.Windows.Forms.Label();
             this.cmdAddBezierPts = new System.Windows.Forms.Button();
             this.colBoxBezier = new System.Windows.Forms.PictureBox();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lblColBezier = new System.Windows.Forms.Label();
             this.numBezierPts = new System.Windows.Forms.NumericUpDown();
             this.lblButBezier = new System.Windows.Forms.Label();
             this.radButBezier = new System.Windows.Forms.RadioButton();
@@ -621,16 +621,16 @@ namespace DiscrIt
             this.colBoxBezier.TabStop = false;
             this.colBoxBezier.Click += new System.EventHandler(this.colBoxBezier_Click);
             // 
-            // label5
+            // lblColBezier
             // 
-            this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.label5.AutoSize = true;
-            this.label5.ForeColor = System.Drawing.Color.White;
-            this.label5.Location = new System.Drawing.Point(303, 356);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(36, 13);
-            this.label5.TabIndex = 45;
-            this.label5.Text = "Bezier";
+            this.lblColBezier.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblColBezier.AutoSize = true;
+            this.lblColBezier.ForeColor = System.Drawing.Color.White;
+            this.lblColBezier.Location = new System.Drawing.Point(303, 356);
+            this.lblColBezier.Name = "lblColBezier";
+            this.lblColBezier.Size = new System.Drawing.Size(36, 13);
+            this.lblColBezier.TabIndex = 45;
+            this.lblColBezier.Text = "Bezier";
             // 
             // numBezierPts
             // 
@@ -706,7 +706,7 @@ namespace DiscrIt
             this.Controls.Add(this.radButBezier);
             this.Controls.Add(this.numBezierPts);
             this.Controls.Add(this.colBoxBezier);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.lblColBezier);
             this.Controls.Add(this.cmdAddBezierPts);
             this.Controls.Add(this.lblButOrigin);
             this.Controls.Add(this.lblButXAxis);
@@ -804,7 +804,7 @@ namespace DiscrIt
         private System.Windows.Forms.Label lblButOrigin;
         private System.Windows.Forms.Button cmdAddBezierPts;
         private System.Windows.Forms.PictureBox colBoxBezier;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lblColBezier;
         private System.Windows.Forms.NumericUpDown numBezierPts;
         private System.Windows.Forms.Label lblButBezier;
         private System.Windows.Forms.RadioButton radButBezier;
