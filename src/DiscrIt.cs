@@ -54,8 +54,7 @@ namespace DiscrIt
             try
             {
             ResourceManager rm = new ResourceManager("DiscrIt.Resources.Images",thisAssembly);
-            Bitmap graphTmp = (Bitmap)rm.GetObject("StartScreen");
-            _graph.graph = graphTmp;
+            _graph.graph = (Bitmap)rm.GetObject("StartScreen");
 
             }
             catch (System.Resources.MissingManifestResourceException Ex)
@@ -443,16 +442,13 @@ namespace DiscrIt
         private double txtBoxCheckDouble(TextBox txtBoxCurrent)
         {
 
-            string strInput = txtBoxCurrent.Text;
-
             try{
-                double dblCoord = System.Convert.ToDouble(txtBoxCurrent.Text);
-                return dblCoord;
+                return System.Convert.ToDouble(txtBoxCurrent.Text);
             }
             catch (Exception){
                 //normaly impossible to write wrong information inside the textfields
                 //just to make sure fall back function
-                txtBoxCurrent.Text = "0" + _txtDecSep + "0";
+                txtBoxCurrent.Text = _txtBoxEntry;
                 return 0;
             }
         }
@@ -555,8 +551,7 @@ namespace DiscrIt
             //enables mouse movement via keyboard
 
             Point pntUpdate = new Point(0, 0);
-            Point pntCurrentRounded = new Point(0, 0);
-            pntCurrentRounded = new Point(_graph.pntMouse.X, _graph.pntMouse.Y);
+            Point pntCurrentRounded = _graph.pntMouse;
             switch (e.KeyCode)
             {
                 case System.Windows.Forms.Keys.Up:

@@ -37,7 +37,7 @@ namespace DiscrIt
         public double distance(Point pnt)
         {
             // Euclidean distance, e.g. from (0,0) to (3,4) gives 5.
-            return Math.Pow(Math.Pow((double)(_pnt.X - pnt.X), 2) + Math.Pow((double)(_pnt.Y - pnt.Y), 2), 0.5);
+            return Math.Pow(Math.Pow(_pnt.X - pnt.X, 2) + Math.Pow(_pnt.Y - pnt.Y, 2), 0.5);
         }
 
         public int catchDistance
