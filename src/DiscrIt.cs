@@ -551,7 +551,7 @@ namespace DiscrIt
             //enables mouse movement via keyboard
 
             Point pntUpdate = new Point(0, 0);
-            Point pntCurrentRounded = _graph.pntMouse;
+            Point pntCurrent = _graph.pntMouse;
             switch (e.KeyCode)
             {
                 case System.Windows.Forms.Keys.Up:
@@ -569,7 +569,7 @@ namespace DiscrIt
                 // Enter places the point at the position held before this key press; the one-pixel
                 // step below is zero for Enter, so the point is not shifted.
                 case System.Windows.Forms.Keys.Enter:
-                    setPointFromMain(pntCurrentRounded);
+                    setPointFromMain(pntCurrent);
                     break;
                 
             }
@@ -578,10 +578,10 @@ namespace DiscrIt
             e.IsInputKey = true;
                 
 
-            pntCurrentRounded.X = pntCurrentRounded.X + pntUpdate.X;
-            pntCurrentRounded.Y = pntCurrentRounded.Y + pntUpdate.Y;
+            pntCurrent.X = pntCurrent.X + pntUpdate.X;
+            pntCurrent.Y = pntCurrent.Y + pntUpdate.Y;
 
-            _graph.pntMouse = pntCurrentRounded;
+            _graph.pntMouse = pntCurrent;
             picBoxTotal.Invalidate();
             picBoxZoom.Invalidate();
 
