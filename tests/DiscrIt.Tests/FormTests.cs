@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DiscrIt.Tests
 {
-    // The jobs of the main window, one test each, through the controls that the designer wires.
+    // What the main window does, one test each, through the controls that the designer wires.
     public class FormTests
     {
         // Raises a control's event as Windows Forms does, through its protected On... method.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DiscrIt.Tests
 {
-    // The rules that the jobs rest on: conversion, image fit, marks, image loading and the curve.
+    // The rules the main window rests on: conversion, image fit, marks, image loading and the curve.
     public class GraphTests
     {
         static Graph WithImage(int width, int height, Color colour)
