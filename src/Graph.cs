@@ -262,13 +262,13 @@ namespace DiscrIt
         /// </summary>
         public void paintZoom(Graphics grp, Size sizeGrp)
         {
-            int posX_Rect = sizeGrp.Width / _factorZoomPic;
-            int posY_Rect = sizeGrp.Height / _factorZoomPic;
+            int widthCrop = sizeGrp.Width / _factorZoomPic;
+            int heightCrop = sizeGrp.Height / _factorZoomPic;
             
-            Rectangle rectCrop = new Rectangle(_pntMouse.X - (posX_Rect / 2) - _pntMainPic.X,
-                                                _pntMouse.Y - (posY_Rect/ 2) - _pntMainPic.Y,
-                                                posX_Rect,
-                                                posY_Rect);
+            Rectangle rectCrop = new Rectangle(_pntMouse.X - (widthCrop / 2) - _pntMainPic.X,
+                                                _pntMouse.Y - (heightCrop/ 2) - _pntMainPic.Y,
+                                                widthCrop,
+                                                heightCrop);
             Rectangle rectZoom = new Rectangle(0, 0, sizeGrp.Width, sizeGrp.Height);
             
             grp.Clear(_colZoomBG);
